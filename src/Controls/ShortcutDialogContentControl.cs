@@ -1,0 +1,35 @@
+using System.Collections.Generic;
+using Microsoft.UI.Xaml;
+using Microsoft.UI.Xaml.Controls;
+
+namespace SettingsUI.Controls
+{
+    /// <summary>
+    /// A shortcut's keys as large key caps, for a dialog.
+    /// </summary>
+    public class ShortcutDialogContentControl : UserControl
+    {
+        public static readonly DependencyProperty KeysProperty =
+            DependencyProperty.Register(nameof(Keys), typeof(List<object>), typeof(ShortcutDialogContentControl), new PropertyMetadata(null));
+
+        public static readonly DependencyProperty IsErrorProperty =
+            DependencyProperty.Register(nameof(IsError), typeof(bool), typeof(ShortcutDialogContentControl), new PropertyMetadata(false));
+
+        public ShortcutDialogContentControl()
+        {
+            Keys = new List<object>();
+        }
+
+        public List<object> Keys
+        {
+            get => (List<object>)GetValue(KeysProperty);
+            set => SetValue(KeysProperty, value);
+        }
+
+        public bool IsError
+        {
+            get => (bool)GetValue(IsErrorProperty);
+            set => SetValue(IsErrorProperty, value);
+        }
+    }
+}

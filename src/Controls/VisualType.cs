@@ -1,0 +1,12 @@
+namespace SettingsUI.Controls
+{
+    /// <summary>
+    /// The look of a <see cref="KeyVisual"/>.
+    /// </summary>
+    public enum VisualType
+    {
+        Small,
+        SmallOutline,
+        Large,
+    }
+}
