@@ -12,13 +12,19 @@ namespace SettingsUI.Controls
             DependencyProperty.Register(nameof(Header), typeof(string), typeof(Setting), new PropertyMetadata(null));
 
         public static readonly DependencyProperty DescriptionProperty =
-            DependencyProperty.Register(nameof(Description), typeof(object), typeof(Setting), new PropertyMetadata(null));
+            DependencyProperty.Register(nameof(Description), typeof(object), typeof(Setting), new PropertyMetadata(null, OnPresentedContentChanged));
 
         public static readonly DependencyProperty IconProperty =
-            DependencyProperty.Register(nameof(Icon), typeof(object), typeof(Setting), new PropertyMetadata(null));
+            DependencyProperty.Register(nameof(Icon), typeof(object), typeof(Setting), new PropertyMetadata(null, OnPresentedContentChanged));
 
         public static readonly DependencyProperty ActionContentProperty =
             DependencyProperty.Register(nameof(ActionContent), typeof(object), typeof(Setting), new PropertyMetadata(null));
+
+        public Setting()
+        {
+            DefaultStyleKey = typeof(Setting);
+            IsEnabledChanged += (sender, e) => UpdateVisualState();
+        }
 
         public string Header
         {
@@ -42,6 +48,37 @@ namespace SettingsUI.Controls
         {
             get => GetValue(ActionContentProperty);
             set => SetValue(ActionContentProperty, value);
+        }
+
+        protected override void OnApplyTemplate()
+        {
+            base.OnApplyTemplate();
+            UpdatePresenters();
+            UpdateVisualState();
+        }
+
+        private static void OnPresentedContentChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
+        {
+            ((Setting)d).UpdatePresenters();
+        }
+
+        private void UpdatePresenters()
+        {
+            CollapseWhenNull("IconPresenter", Icon);
+            CollapseWhenNull("DescriptionPresenter", Description);
+        }
+
+        private void CollapseWhenNull(string partName, object content)
+        {
+            if (GetTemplateChild(partName) is UIElement part)
+            {
+                part.Visibility = content == null ? Visibility.Collapsed : Visibility.Visible;
+            }
+        }
+
+        private void UpdateVisualState()
+        {
+            VisualStateManager.GoToState(this, IsEnabled ? "Normal" : "Disabled", true);
         }
     }
 }
