@@ -1,5 +1,7 @@
+using System;
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
+using Microsoft.UI.Xaml.Controls.Primitives;
 
 namespace SettingsUI.Controls
 {
@@ -19,6 +21,11 @@ namespace SettingsUI.Controls
 
         public static readonly DependencyProperty PageContentProperty =
             DependencyProperty.Register(nameof(PageContent), typeof(object), typeof(OOBEPageControl), new PropertyMetadata(null));
+
+        public OOBEPageControl()
+        {
+            InitializeComponent();
+        }
 
         public string Title
         {
@@ -42,6 +49,11 @@ namespace SettingsUI.Controls
         {
             get => GetValue(PageContentProperty);
             set => SetValue(PageContentProperty, value);
+        }
+
+        private void InitializeComponent()
+        {
+            Application.LoadComponent(this, new Uri("ms-appx:///SettingsUI/Controls/OOBEPageControl.xaml"), ComponentResourceLocation.Nested);
         }
     }
 }

@@ -1,6 +1,8 @@
+using System;
 using System.Collections.ObjectModel;
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
+using Microsoft.UI.Xaml.Controls.Primitives;
 
 namespace SettingsUI.Controls
 {
@@ -34,6 +36,7 @@ namespace SettingsUI.Controls
         {
             PrimaryLinks = new ObservableCollection<PageLink>();
             SecondaryLinks = new ObservableCollection<PageLink>();
+            InitializeComponent();
         }
 
         public string ModuleTitle
@@ -76,6 +79,11 @@ namespace SettingsUI.Controls
         {
             get => GetValue(ModuleContentProperty);
             set => SetValue(ModuleContentProperty, value);
+        }
+
+        private void InitializeComponent()
+        {
+            Application.LoadComponent(this, new Uri("ms-appx:///SettingsUI/Controls/SettingsPageControl.xaml"), ComponentResourceLocation.Nested);
         }
     }
 }

@@ -132,9 +132,15 @@ namespace SettingsUI.Tests
 
         private bool HasMember(Type type, string member)
         {
-            if (type.Assembly == LibraryAssembly && _provider.GetXamlType(type).GetMember(member) != null)
+            var xamlType = type.Assembly == LibraryAssembly ? _provider.GetXamlType(type) : null;
+            while (xamlType != null && xamlType.UnderlyingType.Assembly == LibraryAssembly)
             {
-                return true;
+                if (xamlType.GetMember(member) != null)
+                {
+                    return true;
+                }
+
+                xamlType = xamlType.BaseType;
             }
 
             return type.GetProperties().Any(p => p.Name == member && p.DeclaringType.Assembly == WinUIAssembly)
