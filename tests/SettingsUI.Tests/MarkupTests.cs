@@ -79,6 +79,11 @@ namespace SettingsUI.Tests
             {
                 CheckTargetTypeMember(file, element, "Style", property.Value);
             }
+
+            if (name == "Setter" && element.Attribute("Target") is XAttribute target)
+            {
+                CheckSetterTarget(file, element, target.Value);
+            }
         }
 
         private void CheckTargetTypeMember(string file, XElement element, string ownerElement, string member)
@@ -88,6 +93,24 @@ namespace SettingsUI.Tests
             if (targetType != null && !HasMember(targetType, member))
             {
                 _missing.Add($"{file}: {targetType.Name}.{member}");
+            }
+        }
+
+        private void CheckSetterTarget(string file, XElement setter, string target)
+        {
+            string[] parts = target.Split('.');
+            XElement scope = setter.Ancestors().FirstOrDefault(a => a.Name.LocalName == "ControlTemplate") ?? setter.Document.Root;
+            XElement named = scope.Descendants().FirstOrDefault(e => (string)e.Attribute(XName.Get("Name", XamlLanguageNamespace)) == parts[0]);
+            if (named == null)
+            {
+                _missing.Add($"{file}: element {parts[0]}");
+                return;
+            }
+
+            Type type = ResolveType(file, named.Name.Namespace, named.Name.LocalName);
+            if (type != null && !HasMember(type, parts[1]))
+            {
+                _missing.Add($"{file}: {target}");
             }
         }
 
