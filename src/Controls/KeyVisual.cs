@@ -12,10 +12,16 @@ namespace SettingsUI.Controls
             DependencyProperty.Register(nameof(Content), typeof(object), typeof(KeyVisual), new PropertyMetadata(null));
 
         public static readonly DependencyProperty VisualTypeProperty =
-            DependencyProperty.Register(nameof(VisualType), typeof(VisualType), typeof(KeyVisual), new PropertyMetadata(VisualType.Small));
+            DependencyProperty.Register(nameof(VisualType), typeof(VisualType), typeof(KeyVisual), new PropertyMetadata(VisualType.Small, OnLookChanged));
 
         public static readonly DependencyProperty IsErrorProperty =
-            DependencyProperty.Register(nameof(IsError), typeof(bool), typeof(KeyVisual), new PropertyMetadata(false));
+            DependencyProperty.Register(nameof(IsError), typeof(bool), typeof(KeyVisual), new PropertyMetadata(false, OnLookChanged));
+
+        public KeyVisual()
+        {
+            DefaultStyleKey = typeof(KeyVisual);
+            IsEnabledChanged += (sender, e) => UpdateVisualStates();
+        }
 
         public object Content
         {
@@ -33,6 +39,24 @@ namespace SettingsUI.Controls
         {
             get => (bool)GetValue(IsErrorProperty);
             set => SetValue(IsErrorProperty, value);
+        }
+
+        protected override void OnApplyTemplate()
+        {
+            base.OnApplyTemplate();
+            UpdateVisualStates();
+        }
+
+        private static void OnLookChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
+        {
+            ((KeyVisual)d).UpdateVisualStates();
+        }
+
+        private void UpdateVisualStates()
+        {
+            VisualStateManager.GoToState(this, VisualType.ToString(), false);
+            VisualStateManager.GoToState(this, IsError ? "Error" : "NoError", true);
+            VisualStateManager.GoToState(this, IsEnabled ? "Normal" : "Disabled", true);
         }
     }
 }

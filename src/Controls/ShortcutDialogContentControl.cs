@@ -1,6 +1,8 @@
+using System;
 using System.Collections.Generic;
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
+using Microsoft.UI.Xaml.Controls.Primitives;
 
 namespace SettingsUI.Controls
 {
@@ -18,6 +20,7 @@ namespace SettingsUI.Controls
         public ShortcutDialogContentControl()
         {
             Keys = new List<object>();
+            InitializeComponent();
         }
 
         public List<object> Keys
@@ -30,6 +33,11 @@ namespace SettingsUI.Controls
         {
             get => (bool)GetValue(IsErrorProperty);
             set => SetValue(IsErrorProperty, value);
+        }
+
+        private void InitializeComponent()
+        {
+            Application.LoadComponent(this, new Uri("ms-appx:///SettingsUI/Controls/ShortcutDialogContentControl.xaml"), ComponentResourceLocation.Nested);
         }
     }
 }
