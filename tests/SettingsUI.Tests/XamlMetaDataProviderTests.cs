@@ -15,19 +15,22 @@ namespace SettingsUI.Tests
         [Fact]
         public void LocalControlResolvesByNameAndByTypeWithItsBaseChainAndMembers()
         {
-            var byName = _provider.GetXamlType("SettingsUI.Internal.Converters.DoubleToVisibilityConverter");
-            var byType = _provider.GetXamlType(typeof(SettingsUI.Internal.Converters.DoubleToVisibilityConverter));
+            var byName = _provider.GetXamlType("SettingsUI.Controls.KeyVisual");
+            var byType = _provider.GetXamlType(typeof(KeyVisual));
 
             Assert.Same(byName, byType);
-            Assert.Equal("SettingsUI.Internal.Converters.DoubleToVisibilityConverter", byType.FullName);
+            Assert.Equal("SettingsUI.Controls.KeyVisual", byType.FullName);
             Assert.True(byType.IsConstructible);
-            Assert.Equal("SettingsUI.Internal.Converters.DoubleToObjectConverter", byType.BaseType.FullName);
-            Assert.Equal("Microsoft.UI.Xaml.DependencyObject", byType.BaseType.BaseType.FullName);
+            Assert.Equal("Microsoft.UI.Xaml.Controls.Control", byType.BaseType.FullName);
 
-            var member = _provider.GetXamlType(typeof(KeyVisual)).GetMember("VisualType");
+            var member = byType.GetMember("VisualType");
             Assert.Equal("SettingsUI.Controls.VisualType", member.Type.FullName);
             Assert.True(member.IsDependencyProperty);
-            Assert.Null(_provider.GetXamlType(typeof(KeyVisual)).GetMember("Missing"));
+            Assert.Null(byType.GetMember("Missing"));
+
+            var converter = _provider.GetXamlType(typeof(SettingsUI.Internal.Converters.DoubleToVisibilityConverter));
+            Assert.Equal("SettingsUI.Internal.Converters.DoubleToObjectConverter", converter.BaseType.FullName);
+            Assert.Equal("Microsoft.UI.Xaml.DependencyObject", converter.BaseType.BaseType.FullName);
         }
 
         [Fact]
