@@ -258,21 +258,15 @@ namespace SettingsUI.SettingsUI_XamlTypeInfo
         private object Activate_45_Expander() { return new global::Microsoft.UI.Xaml.Controls.Expander(); }
         private void VectorAdd_27_ObservableCollection(object instance, object item) 
         {
-            var collection = ((global::System.Collections.Generic.ICollection<global::SettingsUI.Controls.PageLink>)instance);
-            global::SettingsUI.Controls.PageLink vectorItem = (global::SettingsUI.Controls.PageLink)item;
-            collection.Add(vectorItem);
+            ((global::System.Collections.Generic.ICollection<global::SettingsUI.Controls.PageLink>)instance).Add((global::SettingsUI.Controls.PageLink)item);
         }
         private void VectorAdd_28_Collection(object instance, object item) 
         {
-            var collection = ((global::System.Collections.Generic.ICollection<global::SettingsUI.Controls.PageLink>)instance);
-            global::SettingsUI.Controls.PageLink vectorItem = (global::SettingsUI.Controls.PageLink)item;
-            collection.Add(vectorItem);
+            ((global::System.Collections.Generic.ICollection<global::SettingsUI.Controls.PageLink>)instance).Add((global::SettingsUI.Controls.PageLink)item);
         }
         private void VectorAdd_36_List(object instance, object item) 
         {
-            var collection = ((global::System.Collections.Generic.ICollection<global::System.Object>)instance);
-            global::System.Object vectorItem = (global::System.Object)item;
-            collection.Add(vectorItem);
+            ((global::System.Collections.Generic.ICollection<object>)instance).Add(item);
         }
         
         private global::Microsoft.UI.Xaml.Markup.IXamlType CreateXamlType(int typeIndex)
@@ -843,7 +837,7 @@ namespace SettingsUI.SettingsUI_XamlTypeInfo
         }
         private void set_6_KeyVisual_Content(object instance, object Value)
         {
-            ((global::SettingsUI.Controls.KeyVisual)instance).Content = (object)Value;
+            ((global::SettingsUI.Controls.KeyVisual)instance).Content = Value;
         }
         private object get_7_KeyVisual_VisualType(object instance)
         {
@@ -891,7 +885,7 @@ namespace SettingsUI.SettingsUI_XamlTypeInfo
         }
         private void set_12_OOBEPageControl_PageContent(object instance, object Value)
         {
-            ((global::SettingsUI.Controls.OOBEPageControl)instance).PageContent = (object)Value;
+            ((global::SettingsUI.Controls.OOBEPageControl)instance).PageContent = Value;
         }
         private object get_13_SettingsGroup_Header(object instance)
         {
@@ -907,7 +901,7 @@ namespace SettingsUI.SettingsUI_XamlTypeInfo
         }
         private void set_14_SettingsGroup_Description(object instance, object Value)
         {
-            ((global::SettingsUI.Controls.SettingsGroup)instance).Description = (object)Value;
+            ((global::SettingsUI.Controls.SettingsGroup)instance).Description = Value;
         }
         private object get_15_Thickness_Left(object instance)
         {
@@ -959,7 +953,7 @@ namespace SettingsUI.SettingsUI_XamlTypeInfo
         }
         private void set_20_DoubleToObjectConverter_TrueValue(object instance, object Value)
         {
-            ((global::SettingsUI.Internal.Converters.DoubleToObjectConverter)instance).TrueValue = (object)Value;
+            ((global::SettingsUI.Internal.Converters.DoubleToObjectConverter)instance).TrueValue = Value;
         }
         private object get_21_DoubleToObjectConverter_FalseValue(object instance)
         {
@@ -967,7 +961,7 @@ namespace SettingsUI.SettingsUI_XamlTypeInfo
         }
         private void set_21_DoubleToObjectConverter_FalseValue(object instance, object Value)
         {
-            ((global::SettingsUI.Internal.Converters.DoubleToObjectConverter)instance).FalseValue = (object)Value;
+            ((global::SettingsUI.Internal.Converters.DoubleToObjectConverter)instance).FalseValue = Value;
         }
         private object get_22_DoubleToObjectConverter_NullValue(object instance)
         {
@@ -975,7 +969,7 @@ namespace SettingsUI.SettingsUI_XamlTypeInfo
         }
         private void set_22_DoubleToObjectConverter_NullValue(object instance, object Value)
         {
-            ((global::SettingsUI.Internal.Converters.DoubleToObjectConverter)instance).NullValue = (object)Value;
+            ((global::SettingsUI.Internal.Converters.DoubleToObjectConverter)instance).NullValue = Value;
         }
         private object get_23_DoubleToObjectConverter_LessThan(object instance)
         {
@@ -1095,7 +1089,7 @@ namespace SettingsUI.SettingsUI_XamlTypeInfo
         }
         private void set_37_SettingsPageControl_ModuleContent(object instance, object Value)
         {
-            ((global::SettingsUI.Controls.SettingsPageControl)instance).ModuleContent = (object)Value;
+            ((global::SettingsUI.Controls.SettingsPageControl)instance).ModuleContent = Value;
         }
         private object get_38_Setting_Header(object instance)
         {
@@ -1111,7 +1105,7 @@ namespace SettingsUI.SettingsUI_XamlTypeInfo
         }
         private void set_39_Setting_Description(object instance, object Value)
         {
-            ((global::SettingsUI.Controls.Setting)instance).Description = (object)Value;
+            ((global::SettingsUI.Controls.Setting)instance).Description = Value;
         }
         private object get_40_Setting_Icon(object instance)
         {
@@ -1119,7 +1113,7 @@ namespace SettingsUI.SettingsUI_XamlTypeInfo
         }
         private void set_40_Setting_Icon(object instance, object Value)
         {
-            ((global::SettingsUI.Controls.Setting)instance).Icon = (object)Value;
+            ((global::SettingsUI.Controls.Setting)instance).Icon = Value;
         }
         private object get_41_Setting_ActionContent(object instance)
         {
@@ -1127,7 +1121,7 @@ namespace SettingsUI.SettingsUI_XamlTypeInfo
         }
         private void set_41_Setting_ActionContent(object instance, object Value)
         {
-            ((global::SettingsUI.Controls.Setting)instance).ActionContent = (object)Value;
+            ((global::SettingsUI.Controls.Setting)instance).ActionContent = Value;
         }
         private object get_42_BoolToObjectConverter_FalseValue(object instance)
         {
@@ -1135,7 +1129,7 @@ namespace SettingsUI.SettingsUI_XamlTypeInfo
         }
         private void set_42_BoolToObjectConverter_FalseValue(object instance, object Value)
         {
-            ((global::SettingsUI.Internal.Converters.BoolToObjectConverter)instance).FalseValue = (object)Value;
+            ((global::SettingsUI.Internal.Converters.BoolToObjectConverter)instance).FalseValue = Value;
         }
         private object get_43_BoolToObjectConverter_TrueValue(object instance)
         {
@@ -1143,7 +1137,7 @@ namespace SettingsUI.SettingsUI_XamlTypeInfo
         }
         private void set_43_BoolToObjectConverter_TrueValue(object instance, object Value)
         {
-            ((global::SettingsUI.Internal.Converters.BoolToObjectConverter)instance).TrueValue = (object)Value;
+            ((global::SettingsUI.Internal.Converters.BoolToObjectConverter)instance).TrueValue = Value;
         }
         private object get_44_ShortcutDialogContentControl_Keys(object instance)
         {
@@ -1243,7 +1237,7 @@ namespace SettingsUI.SettingsUI_XamlTypeInfo
         }
         private void set_55_Expander_Header(object instance, object Value)
         {
-            ((global::Microsoft.UI.Xaml.Controls.Expander)instance).Header = (object)Value;
+            ((global::Microsoft.UI.Xaml.Controls.Expander)instance).Header = Value;
         }
         private object get_56_Expander_HeaderTemplate(object instance)
         {
@@ -1282,7 +1276,7 @@ namespace SettingsUI.SettingsUI_XamlTypeInfo
             
             case "SettingsUI.Controls.InlineAutoCompleteTextBox.IsSuggestionCaseSensitive":
                 {
-                    _ = (global::SettingsUI.SettingsUI_XamlTypeInfo.XamlUserType)GetXamlTypeByName("SettingsUI.Controls.InlineAutoCompleteTextBox");
+                    GetXamlTypeByName("SettingsUI.Controls.InlineAutoCompleteTextBox");
                     xamlMember = new global::SettingsUI.SettingsUI_XamlTypeInfo.XamlMember(this, "IsSuggestionCaseSensitive", "Boolean");
                     xamlMember.SetIsDependencyProperty();
                     xamlMember.Getter = get_0_InlineAutoCompleteTextBox_IsSuggestionCaseSensitive;
@@ -1292,7 +1286,7 @@ namespace SettingsUI.SettingsUI_XamlTypeInfo
             
             case "SettingsUI.Controls.InlineAutoCompleteTextBox.SuggestionForeground":
                 {
-                    _ = (global::SettingsUI.SettingsUI_XamlTypeInfo.XamlUserType)GetXamlTypeByName("SettingsUI.Controls.InlineAutoCompleteTextBox");
+                    GetXamlTypeByName("SettingsUI.Controls.InlineAutoCompleteTextBox");
                     xamlMember = new global::SettingsUI.SettingsUI_XamlTypeInfo.XamlMember(this, "SuggestionForeground", "Microsoft.UI.Xaml.Media.Brush");
                     xamlMember.SetIsDependencyProperty();
                     xamlMember.Getter = get_1_InlineAutoCompleteTextBox_SuggestionForeground;
@@ -1302,7 +1296,7 @@ namespace SettingsUI.SettingsUI_XamlTypeInfo
             
             case "SettingsUI.Controls.InlineAutoCompleteTextBox.SuggestionsSource":
                 {
-                    _ = (global::SettingsUI.SettingsUI_XamlTypeInfo.XamlUserType)GetXamlTypeByName("SettingsUI.Controls.InlineAutoCompleteTextBox");
+                    GetXamlTypeByName("SettingsUI.Controls.InlineAutoCompleteTextBox");
                     xamlMember = new global::SettingsUI.SettingsUI_XamlTypeInfo.XamlMember(this, "SuggestionsSource", "System.Collections.Generic.IEnumerable`1<String>");
                     xamlMember.SetIsDependencyProperty();
                     xamlMember.Getter = get_2_InlineAutoCompleteTextBox_SuggestionsSource;
@@ -1312,7 +1306,7 @@ namespace SettingsUI.SettingsUI_XamlTypeInfo
             
             case "SettingsUI.Controls.InlineAutoCompleteTextBox.SuggestionPrefix":
                 {
-                    _ = (global::SettingsUI.SettingsUI_XamlTypeInfo.XamlUserType)GetXamlTypeByName("SettingsUI.Controls.InlineAutoCompleteTextBox");
+                    GetXamlTypeByName("SettingsUI.Controls.InlineAutoCompleteTextBox");
                     xamlMember = new global::SettingsUI.SettingsUI_XamlTypeInfo.XamlMember(this, "SuggestionPrefix", "String");
                     xamlMember.SetIsDependencyProperty();
                     xamlMember.Getter = get_3_InlineAutoCompleteTextBox_SuggestionPrefix;
@@ -1322,7 +1316,7 @@ namespace SettingsUI.SettingsUI_XamlTypeInfo
             
             case "SettingsUI.Controls.InlineAutoCompleteTextBox.SuggestionSuffix":
                 {
-                    _ = (global::SettingsUI.SettingsUI_XamlTypeInfo.XamlUserType)GetXamlTypeByName("SettingsUI.Controls.InlineAutoCompleteTextBox");
+                    GetXamlTypeByName("SettingsUI.Controls.InlineAutoCompleteTextBox");
                     xamlMember = new global::SettingsUI.SettingsUI_XamlTypeInfo.XamlMember(this, "SuggestionSuffix", "String");
                     xamlMember.SetIsDependencyProperty();
                     xamlMember.Getter = get_4_InlineAutoCompleteTextBox_SuggestionSuffix;
@@ -1332,7 +1326,7 @@ namespace SettingsUI.SettingsUI_XamlTypeInfo
             
             case "SettingsUI.Controls.IsEnabledTextBlock.Text":
                 {
-                    _ = (global::SettingsUI.SettingsUI_XamlTypeInfo.XamlUserType)GetXamlTypeByName("SettingsUI.Controls.IsEnabledTextBlock");
+                    GetXamlTypeByName("SettingsUI.Controls.IsEnabledTextBlock");
                     xamlMember = new global::SettingsUI.SettingsUI_XamlTypeInfo.XamlMember(this, "Text", "String");
                     xamlMember.SetIsDependencyProperty();
                     xamlMember.Getter = get_5_IsEnabledTextBlock_Text;
@@ -1342,7 +1336,7 @@ namespace SettingsUI.SettingsUI_XamlTypeInfo
             
             case "SettingsUI.Controls.KeyVisual.Content":
                 {
-                    _ = (global::SettingsUI.SettingsUI_XamlTypeInfo.XamlUserType)GetXamlTypeByName("SettingsUI.Controls.KeyVisual");
+                    GetXamlTypeByName("SettingsUI.Controls.KeyVisual");
                     xamlMember = new global::SettingsUI.SettingsUI_XamlTypeInfo.XamlMember(this, "Content", "Object");
                     xamlMember.SetIsDependencyProperty();
                     xamlMember.Getter = get_6_KeyVisual_Content;
@@ -1352,7 +1346,7 @@ namespace SettingsUI.SettingsUI_XamlTypeInfo
             
             case "SettingsUI.Controls.KeyVisual.VisualType":
                 {
-                    _ = (global::SettingsUI.SettingsUI_XamlTypeInfo.XamlUserType)GetXamlTypeByName("SettingsUI.Controls.KeyVisual");
+                    GetXamlTypeByName("SettingsUI.Controls.KeyVisual");
                     xamlMember = new global::SettingsUI.SettingsUI_XamlTypeInfo.XamlMember(this, "VisualType", "SettingsUI.Controls.VisualType");
                     xamlMember.SetIsDependencyProperty();
                     xamlMember.Getter = get_7_KeyVisual_VisualType;
@@ -1362,7 +1356,7 @@ namespace SettingsUI.SettingsUI_XamlTypeInfo
             
             case "SettingsUI.Controls.KeyVisual.IsError":
                 {
-                    _ = (global::SettingsUI.SettingsUI_XamlTypeInfo.XamlUserType)GetXamlTypeByName("SettingsUI.Controls.KeyVisual");
+                    GetXamlTypeByName("SettingsUI.Controls.KeyVisual");
                     xamlMember = new global::SettingsUI.SettingsUI_XamlTypeInfo.XamlMember(this, "IsError", "Boolean");
                     xamlMember.SetIsDependencyProperty();
                     xamlMember.Getter = get_8_KeyVisual_IsError;
@@ -1372,7 +1366,7 @@ namespace SettingsUI.SettingsUI_XamlTypeInfo
             
             case "SettingsUI.Controls.OOBEPageControl.Title":
                 {
-                    _ = (global::SettingsUI.SettingsUI_XamlTypeInfo.XamlUserType)GetXamlTypeByName("SettingsUI.Controls.OOBEPageControl");
+                    GetXamlTypeByName("SettingsUI.Controls.OOBEPageControl");
                     xamlMember = new global::SettingsUI.SettingsUI_XamlTypeInfo.XamlMember(this, "Title", "String");
                     xamlMember.SetIsDependencyProperty();
                     xamlMember.Getter = get_9_OOBEPageControl_Title;
@@ -1382,7 +1376,7 @@ namespace SettingsUI.SettingsUI_XamlTypeInfo
             
             case "SettingsUI.Controls.OOBEPageControl.Description":
                 {
-                    _ = (global::SettingsUI.SettingsUI_XamlTypeInfo.XamlUserType)GetXamlTypeByName("SettingsUI.Controls.OOBEPageControl");
+                    GetXamlTypeByName("SettingsUI.Controls.OOBEPageControl");
                     xamlMember = new global::SettingsUI.SettingsUI_XamlTypeInfo.XamlMember(this, "Description", "String");
                     xamlMember.SetIsDependencyProperty();
                     xamlMember.Getter = get_10_OOBEPageControl_Description;
@@ -1392,7 +1386,7 @@ namespace SettingsUI.SettingsUI_XamlTypeInfo
             
             case "SettingsUI.Controls.OOBEPageControl.HeroImage":
                 {
-                    _ = (global::SettingsUI.SettingsUI_XamlTypeInfo.XamlUserType)GetXamlTypeByName("SettingsUI.Controls.OOBEPageControl");
+                    GetXamlTypeByName("SettingsUI.Controls.OOBEPageControl");
                     xamlMember = new global::SettingsUI.SettingsUI_XamlTypeInfo.XamlMember(this, "HeroImage", "String");
                     xamlMember.SetIsDependencyProperty();
                     xamlMember.Getter = get_11_OOBEPageControl_HeroImage;
@@ -1402,7 +1396,7 @@ namespace SettingsUI.SettingsUI_XamlTypeInfo
             
             case "SettingsUI.Controls.OOBEPageControl.PageContent":
                 {
-                    _ = (global::SettingsUI.SettingsUI_XamlTypeInfo.XamlUserType)GetXamlTypeByName("SettingsUI.Controls.OOBEPageControl");
+                    GetXamlTypeByName("SettingsUI.Controls.OOBEPageControl");
                     xamlMember = new global::SettingsUI.SettingsUI_XamlTypeInfo.XamlMember(this, "PageContent", "Object");
                     xamlMember.SetIsDependencyProperty();
                     xamlMember.Getter = get_12_OOBEPageControl_PageContent;
@@ -1412,7 +1406,7 @@ namespace SettingsUI.SettingsUI_XamlTypeInfo
             
             case "SettingsUI.Controls.SettingsGroup.Header":
                 {
-                    _ = (global::SettingsUI.SettingsUI_XamlTypeInfo.XamlUserType)GetXamlTypeByName("SettingsUI.Controls.SettingsGroup");
+                    GetXamlTypeByName("SettingsUI.Controls.SettingsGroup");
                     xamlMember = new global::SettingsUI.SettingsUI_XamlTypeInfo.XamlMember(this, "Header", "String");
                     xamlMember.SetIsDependencyProperty();
                     xamlMember.Getter = get_13_SettingsGroup_Header;
@@ -1422,7 +1416,7 @@ namespace SettingsUI.SettingsUI_XamlTypeInfo
             
             case "SettingsUI.Controls.SettingsGroup.Description":
                 {
-                    _ = (global::SettingsUI.SettingsUI_XamlTypeInfo.XamlUserType)GetXamlTypeByName("SettingsUI.Controls.SettingsGroup");
+                    GetXamlTypeByName("SettingsUI.Controls.SettingsGroup");
                     xamlMember = new global::SettingsUI.SettingsUI_XamlTypeInfo.XamlMember(this, "Description", "Object");
                     xamlMember.SetIsDependencyProperty();
                     xamlMember.Getter = get_14_SettingsGroup_Description;
@@ -1432,7 +1426,7 @@ namespace SettingsUI.SettingsUI_XamlTypeInfo
             
             case "Microsoft.UI.Xaml.Thickness.Left":
                 {
-                    _ = (global::SettingsUI.SettingsUI_XamlTypeInfo.XamlUserType)GetXamlTypeByName("Microsoft.UI.Xaml.Thickness");
+                    GetXamlTypeByName("Microsoft.UI.Xaml.Thickness");
                     xamlMember = new global::SettingsUI.SettingsUI_XamlTypeInfo.XamlMember(this, "Left", "Double");
                     xamlMember.Getter = get_15_Thickness_Left;
                     xamlMember.Setter = set_15_Thickness_Left;
@@ -1441,7 +1435,7 @@ namespace SettingsUI.SettingsUI_XamlTypeInfo
             
             case "Microsoft.UI.Xaml.Thickness.Top":
                 {
-                    _ = (global::SettingsUI.SettingsUI_XamlTypeInfo.XamlUserType)GetXamlTypeByName("Microsoft.UI.Xaml.Thickness");
+                    GetXamlTypeByName("Microsoft.UI.Xaml.Thickness");
                     xamlMember = new global::SettingsUI.SettingsUI_XamlTypeInfo.XamlMember(this, "Top", "Double");
                     xamlMember.Getter = get_16_Thickness_Top;
                     xamlMember.Setter = set_16_Thickness_Top;
@@ -1450,7 +1444,7 @@ namespace SettingsUI.SettingsUI_XamlTypeInfo
             
             case "Microsoft.UI.Xaml.Thickness.Right":
                 {
-                    _ = (global::SettingsUI.SettingsUI_XamlTypeInfo.XamlUserType)GetXamlTypeByName("Microsoft.UI.Xaml.Thickness");
+                    GetXamlTypeByName("Microsoft.UI.Xaml.Thickness");
                     xamlMember = new global::SettingsUI.SettingsUI_XamlTypeInfo.XamlMember(this, "Right", "Double");
                     xamlMember.Getter = get_17_Thickness_Right;
                     xamlMember.Setter = set_17_Thickness_Right;
@@ -1459,7 +1453,7 @@ namespace SettingsUI.SettingsUI_XamlTypeInfo
             
             case "Microsoft.UI.Xaml.Thickness.Bottom":
                 {
-                    _ = (global::SettingsUI.SettingsUI_XamlTypeInfo.XamlUserType)GetXamlTypeByName("Microsoft.UI.Xaml.Thickness");
+                    GetXamlTypeByName("Microsoft.UI.Xaml.Thickness");
                     xamlMember = new global::SettingsUI.SettingsUI_XamlTypeInfo.XamlMember(this, "Bottom", "Double");
                     xamlMember.Getter = get_18_Thickness_Bottom;
                     xamlMember.Setter = set_18_Thickness_Bottom;
@@ -1468,7 +1462,7 @@ namespace SettingsUI.SettingsUI_XamlTypeInfo
             
             case "SettingsUI.Internal.Converters.DoubleToObjectConverter.GreaterThan":
                 {
-                    _ = (global::SettingsUI.SettingsUI_XamlTypeInfo.XamlUserType)GetXamlTypeByName("SettingsUI.Internal.Converters.DoubleToObjectConverter");
+                    GetXamlTypeByName("SettingsUI.Internal.Converters.DoubleToObjectConverter");
                     xamlMember = new global::SettingsUI.SettingsUI_XamlTypeInfo.XamlMember(this, "GreaterThan", "Double");
                     xamlMember.SetIsDependencyProperty();
                     xamlMember.Getter = get_19_DoubleToObjectConverter_GreaterThan;
@@ -1478,7 +1472,7 @@ namespace SettingsUI.SettingsUI_XamlTypeInfo
             
             case "SettingsUI.Internal.Converters.DoubleToObjectConverter.TrueValue":
                 {
-                    _ = (global::SettingsUI.SettingsUI_XamlTypeInfo.XamlUserType)GetXamlTypeByName("SettingsUI.Internal.Converters.DoubleToObjectConverter");
+                    GetXamlTypeByName("SettingsUI.Internal.Converters.DoubleToObjectConverter");
                     xamlMember = new global::SettingsUI.SettingsUI_XamlTypeInfo.XamlMember(this, "TrueValue", "Object");
                     xamlMember.SetIsDependencyProperty();
                     xamlMember.Getter = get_20_DoubleToObjectConverter_TrueValue;
@@ -1488,7 +1482,7 @@ namespace SettingsUI.SettingsUI_XamlTypeInfo
             
             case "SettingsUI.Internal.Converters.DoubleToObjectConverter.FalseValue":
                 {
-                    _ = (global::SettingsUI.SettingsUI_XamlTypeInfo.XamlUserType)GetXamlTypeByName("SettingsUI.Internal.Converters.DoubleToObjectConverter");
+                    GetXamlTypeByName("SettingsUI.Internal.Converters.DoubleToObjectConverter");
                     xamlMember = new global::SettingsUI.SettingsUI_XamlTypeInfo.XamlMember(this, "FalseValue", "Object");
                     xamlMember.SetIsDependencyProperty();
                     xamlMember.Getter = get_21_DoubleToObjectConverter_FalseValue;
@@ -1498,7 +1492,7 @@ namespace SettingsUI.SettingsUI_XamlTypeInfo
             
             case "SettingsUI.Internal.Converters.DoubleToObjectConverter.NullValue":
                 {
-                    _ = (global::SettingsUI.SettingsUI_XamlTypeInfo.XamlUserType)GetXamlTypeByName("SettingsUI.Internal.Converters.DoubleToObjectConverter");
+                    GetXamlTypeByName("SettingsUI.Internal.Converters.DoubleToObjectConverter");
                     xamlMember = new global::SettingsUI.SettingsUI_XamlTypeInfo.XamlMember(this, "NullValue", "Object");
                     xamlMember.SetIsDependencyProperty();
                     xamlMember.Getter = get_22_DoubleToObjectConverter_NullValue;
@@ -1508,7 +1502,7 @@ namespace SettingsUI.SettingsUI_XamlTypeInfo
             
             case "SettingsUI.Internal.Converters.DoubleToObjectConverter.LessThan":
                 {
-                    _ = (global::SettingsUI.SettingsUI_XamlTypeInfo.XamlUserType)GetXamlTypeByName("SettingsUI.Internal.Converters.DoubleToObjectConverter");
+                    GetXamlTypeByName("SettingsUI.Internal.Converters.DoubleToObjectConverter");
                     xamlMember = new global::SettingsUI.SettingsUI_XamlTypeInfo.XamlMember(this, "LessThan", "Double");
                     xamlMember.SetIsDependencyProperty();
                     xamlMember.Getter = get_23_DoubleToObjectConverter_LessThan;
@@ -1518,7 +1512,7 @@ namespace SettingsUI.SettingsUI_XamlTypeInfo
             
             case "SettingsUI.Internal.Controls.WrapPanel.Orientation":
                 {
-                    _ = (global::SettingsUI.SettingsUI_XamlTypeInfo.XamlUserType)GetXamlTypeByName("SettingsUI.Internal.Controls.WrapPanel");
+                    GetXamlTypeByName("SettingsUI.Internal.Controls.WrapPanel");
                     xamlMember = new global::SettingsUI.SettingsUI_XamlTypeInfo.XamlMember(this, "Orientation", "Microsoft.UI.Xaml.Controls.Orientation");
                     xamlMember.SetIsDependencyProperty();
                     xamlMember.Getter = get_24_WrapPanel_Orientation;
@@ -1528,7 +1522,7 @@ namespace SettingsUI.SettingsUI_XamlTypeInfo
             
             case "SettingsUI.Internal.Controls.WrapPanel.HorizontalSpacing":
                 {
-                    _ = (global::SettingsUI.SettingsUI_XamlTypeInfo.XamlUserType)GetXamlTypeByName("SettingsUI.Internal.Controls.WrapPanel");
+                    GetXamlTypeByName("SettingsUI.Internal.Controls.WrapPanel");
                     xamlMember = new global::SettingsUI.SettingsUI_XamlTypeInfo.XamlMember(this, "HorizontalSpacing", "Double");
                     xamlMember.SetIsDependencyProperty();
                     xamlMember.Getter = get_25_WrapPanel_HorizontalSpacing;
@@ -1538,7 +1532,7 @@ namespace SettingsUI.SettingsUI_XamlTypeInfo
             
             case "SettingsUI.Internal.Controls.WrapPanel.VerticalSpacing":
                 {
-                    _ = (global::SettingsUI.SettingsUI_XamlTypeInfo.XamlUserType)GetXamlTypeByName("SettingsUI.Internal.Controls.WrapPanel");
+                    GetXamlTypeByName("SettingsUI.Internal.Controls.WrapPanel");
                     xamlMember = new global::SettingsUI.SettingsUI_XamlTypeInfo.XamlMember(this, "VerticalSpacing", "Double");
                     xamlMember.SetIsDependencyProperty();
                     xamlMember.Getter = get_26_WrapPanel_VerticalSpacing;
@@ -1548,7 +1542,7 @@ namespace SettingsUI.SettingsUI_XamlTypeInfo
             
             case "SettingsUI.Internal.Controls.WrapPanel.Padding":
                 {
-                    _ = (global::SettingsUI.SettingsUI_XamlTypeInfo.XamlUserType)GetXamlTypeByName("SettingsUI.Internal.Controls.WrapPanel");
+                    GetXamlTypeByName("SettingsUI.Internal.Controls.WrapPanel");
                     xamlMember = new global::SettingsUI.SettingsUI_XamlTypeInfo.XamlMember(this, "Padding", "Microsoft.UI.Xaml.Thickness");
                     xamlMember.SetIsDependencyProperty();
                     xamlMember.Getter = get_27_WrapPanel_Padding;
@@ -1558,7 +1552,7 @@ namespace SettingsUI.SettingsUI_XamlTypeInfo
             
             case "SettingsUI.Internal.Controls.WrapPanel.StretchChild":
                 {
-                    _ = (global::SettingsUI.SettingsUI_XamlTypeInfo.XamlUserType)GetXamlTypeByName("SettingsUI.Internal.Controls.WrapPanel");
+                    GetXamlTypeByName("SettingsUI.Internal.Controls.WrapPanel");
                     xamlMember = new global::SettingsUI.SettingsUI_XamlTypeInfo.XamlMember(this, "StretchChild", "SettingsUI.Internal.Controls.StretchChild");
                     xamlMember.SetIsDependencyProperty();
                     xamlMember.Getter = get_28_WrapPanel_StretchChild;
@@ -1568,7 +1562,7 @@ namespace SettingsUI.SettingsUI_XamlTypeInfo
             
             case "SettingsUI.Controls.SettingsPageControl.ModuleTitle":
                 {
-                    _ = (global::SettingsUI.SettingsUI_XamlTypeInfo.XamlUserType)GetXamlTypeByName("SettingsUI.Controls.SettingsPageControl");
+                    GetXamlTypeByName("SettingsUI.Controls.SettingsPageControl");
                     xamlMember = new global::SettingsUI.SettingsUI_XamlTypeInfo.XamlMember(this, "ModuleTitle", "String");
                     xamlMember.SetIsDependencyProperty();
                     xamlMember.Getter = get_29_SettingsPageControl_ModuleTitle;
@@ -1578,7 +1572,7 @@ namespace SettingsUI.SettingsUI_XamlTypeInfo
             
             case "SettingsUI.Controls.SettingsPageControl.ModuleDescription":
                 {
-                    _ = (global::SettingsUI.SettingsUI_XamlTypeInfo.XamlUserType)GetXamlTypeByName("SettingsUI.Controls.SettingsPageControl");
+                    GetXamlTypeByName("SettingsUI.Controls.SettingsPageControl");
                     xamlMember = new global::SettingsUI.SettingsUI_XamlTypeInfo.XamlMember(this, "ModuleDescription", "String");
                     xamlMember.SetIsDependencyProperty();
                     xamlMember.Getter = get_30_SettingsPageControl_ModuleDescription;
@@ -1588,7 +1582,7 @@ namespace SettingsUI.SettingsUI_XamlTypeInfo
             
             case "SettingsUI.Controls.SettingsPageControl.ModuleImageSource":
                 {
-                    _ = (global::SettingsUI.SettingsUI_XamlTypeInfo.XamlUserType)GetXamlTypeByName("SettingsUI.Controls.SettingsPageControl");
+                    GetXamlTypeByName("SettingsUI.Controls.SettingsPageControl");
                     xamlMember = new global::SettingsUI.SettingsUI_XamlTypeInfo.XamlMember(this, "ModuleImageSource", "String");
                     xamlMember.SetIsDependencyProperty();
                     xamlMember.Getter = get_31_SettingsPageControl_ModuleImageSource;
@@ -1598,7 +1592,7 @@ namespace SettingsUI.SettingsUI_XamlTypeInfo
             
             case "SettingsUI.Controls.SettingsPageControl.PrimaryLinks":
                 {
-                    _ = (global::SettingsUI.SettingsUI_XamlTypeInfo.XamlUserType)GetXamlTypeByName("SettingsUI.Controls.SettingsPageControl");
+                    GetXamlTypeByName("SettingsUI.Controls.SettingsPageControl");
                     xamlMember = new global::SettingsUI.SettingsUI_XamlTypeInfo.XamlMember(this, "PrimaryLinks", "System.Collections.ObjectModel.ObservableCollection`1<SettingsUI.Controls.PageLink>");
                     xamlMember.SetIsDependencyProperty();
                     xamlMember.Getter = get_32_SettingsPageControl_PrimaryLinks;
@@ -1608,7 +1602,7 @@ namespace SettingsUI.SettingsUI_XamlTypeInfo
             
             case "SettingsUI.Controls.PageLink.Text":
                 {
-                    _ = (global::SettingsUI.SettingsUI_XamlTypeInfo.XamlUserType)GetXamlTypeByName("SettingsUI.Controls.PageLink");
+                    GetXamlTypeByName("SettingsUI.Controls.PageLink");
                     xamlMember = new global::SettingsUI.SettingsUI_XamlTypeInfo.XamlMember(this, "Text", "String");
                     xamlMember.Getter = get_33_PageLink_Text;
                     xamlMember.Setter = set_33_PageLink_Text;
@@ -1617,7 +1611,7 @@ namespace SettingsUI.SettingsUI_XamlTypeInfo
             
             case "SettingsUI.Controls.PageLink.Link":
                 {
-                    _ = (global::SettingsUI.SettingsUI_XamlTypeInfo.XamlUserType)GetXamlTypeByName("SettingsUI.Controls.PageLink");
+                    GetXamlTypeByName("SettingsUI.Controls.PageLink");
                     xamlMember = new global::SettingsUI.SettingsUI_XamlTypeInfo.XamlMember(this, "Link", "System.Uri");
                     xamlMember.Getter = get_34_PageLink_Link;
                     xamlMember.Setter = set_34_PageLink_Link;
@@ -1626,7 +1620,7 @@ namespace SettingsUI.SettingsUI_XamlTypeInfo
             
             case "SettingsUI.Controls.SettingsPageControl.SecondaryLinksHeader":
                 {
-                    _ = (global::SettingsUI.SettingsUI_XamlTypeInfo.XamlUserType)GetXamlTypeByName("SettingsUI.Controls.SettingsPageControl");
+                    GetXamlTypeByName("SettingsUI.Controls.SettingsPageControl");
                     xamlMember = new global::SettingsUI.SettingsUI_XamlTypeInfo.XamlMember(this, "SecondaryLinksHeader", "String");
                     xamlMember.SetIsDependencyProperty();
                     xamlMember.Getter = get_35_SettingsPageControl_SecondaryLinksHeader;
@@ -1636,7 +1630,7 @@ namespace SettingsUI.SettingsUI_XamlTypeInfo
             
             case "SettingsUI.Controls.SettingsPageControl.SecondaryLinks":
                 {
-                    _ = (global::SettingsUI.SettingsUI_XamlTypeInfo.XamlUserType)GetXamlTypeByName("SettingsUI.Controls.SettingsPageControl");
+                    GetXamlTypeByName("SettingsUI.Controls.SettingsPageControl");
                     xamlMember = new global::SettingsUI.SettingsUI_XamlTypeInfo.XamlMember(this, "SecondaryLinks", "System.Collections.ObjectModel.ObservableCollection`1<SettingsUI.Controls.PageLink>");
                     xamlMember.SetIsDependencyProperty();
                     xamlMember.Getter = get_36_SettingsPageControl_SecondaryLinks;
@@ -1646,7 +1640,7 @@ namespace SettingsUI.SettingsUI_XamlTypeInfo
             
             case "SettingsUI.Controls.SettingsPageControl.ModuleContent":
                 {
-                    _ = (global::SettingsUI.SettingsUI_XamlTypeInfo.XamlUserType)GetXamlTypeByName("SettingsUI.Controls.SettingsPageControl");
+                    GetXamlTypeByName("SettingsUI.Controls.SettingsPageControl");
                     xamlMember = new global::SettingsUI.SettingsUI_XamlTypeInfo.XamlMember(this, "ModuleContent", "Object");
                     xamlMember.SetIsDependencyProperty();
                     xamlMember.Getter = get_37_SettingsPageControl_ModuleContent;
@@ -1656,7 +1650,7 @@ namespace SettingsUI.SettingsUI_XamlTypeInfo
             
             case "SettingsUI.Controls.Setting.Header":
                 {
-                    _ = (global::SettingsUI.SettingsUI_XamlTypeInfo.XamlUserType)GetXamlTypeByName("SettingsUI.Controls.Setting");
+                    GetXamlTypeByName("SettingsUI.Controls.Setting");
                     xamlMember = new global::SettingsUI.SettingsUI_XamlTypeInfo.XamlMember(this, "Header", "String");
                     xamlMember.SetIsDependencyProperty();
                     xamlMember.Getter = get_38_Setting_Header;
@@ -1666,7 +1660,7 @@ namespace SettingsUI.SettingsUI_XamlTypeInfo
             
             case "SettingsUI.Controls.Setting.Description":
                 {
-                    _ = (global::SettingsUI.SettingsUI_XamlTypeInfo.XamlUserType)GetXamlTypeByName("SettingsUI.Controls.Setting");
+                    GetXamlTypeByName("SettingsUI.Controls.Setting");
                     xamlMember = new global::SettingsUI.SettingsUI_XamlTypeInfo.XamlMember(this, "Description", "Object");
                     xamlMember.SetIsDependencyProperty();
                     xamlMember.Getter = get_39_Setting_Description;
@@ -1676,7 +1670,7 @@ namespace SettingsUI.SettingsUI_XamlTypeInfo
             
             case "SettingsUI.Controls.Setting.Icon":
                 {
-                    _ = (global::SettingsUI.SettingsUI_XamlTypeInfo.XamlUserType)GetXamlTypeByName("SettingsUI.Controls.Setting");
+                    GetXamlTypeByName("SettingsUI.Controls.Setting");
                     xamlMember = new global::SettingsUI.SettingsUI_XamlTypeInfo.XamlMember(this, "Icon", "Object");
                     xamlMember.SetIsDependencyProperty();
                     xamlMember.Getter = get_40_Setting_Icon;
@@ -1686,7 +1680,7 @@ namespace SettingsUI.SettingsUI_XamlTypeInfo
             
             case "SettingsUI.Controls.Setting.ActionContent":
                 {
-                    _ = (global::SettingsUI.SettingsUI_XamlTypeInfo.XamlUserType)GetXamlTypeByName("SettingsUI.Controls.Setting");
+                    GetXamlTypeByName("SettingsUI.Controls.Setting");
                     xamlMember = new global::SettingsUI.SettingsUI_XamlTypeInfo.XamlMember(this, "ActionContent", "Object");
                     xamlMember.SetIsDependencyProperty();
                     xamlMember.Getter = get_41_Setting_ActionContent;
@@ -1696,7 +1690,7 @@ namespace SettingsUI.SettingsUI_XamlTypeInfo
             
             case "SettingsUI.Internal.Converters.BoolToObjectConverter.FalseValue":
                 {
-                    _ = (global::SettingsUI.SettingsUI_XamlTypeInfo.XamlUserType)GetXamlTypeByName("SettingsUI.Internal.Converters.BoolToObjectConverter");
+                    GetXamlTypeByName("SettingsUI.Internal.Converters.BoolToObjectConverter");
                     xamlMember = new global::SettingsUI.SettingsUI_XamlTypeInfo.XamlMember(this, "FalseValue", "Object");
                     xamlMember.SetIsDependencyProperty();
                     xamlMember.Getter = get_42_BoolToObjectConverter_FalseValue;
@@ -1706,7 +1700,7 @@ namespace SettingsUI.SettingsUI_XamlTypeInfo
             
             case "SettingsUI.Internal.Converters.BoolToObjectConverter.TrueValue":
                 {
-                    _ = (global::SettingsUI.SettingsUI_XamlTypeInfo.XamlUserType)GetXamlTypeByName("SettingsUI.Internal.Converters.BoolToObjectConverter");
+                    GetXamlTypeByName("SettingsUI.Internal.Converters.BoolToObjectConverter");
                     xamlMember = new global::SettingsUI.SettingsUI_XamlTypeInfo.XamlMember(this, "TrueValue", "Object");
                     xamlMember.SetIsDependencyProperty();
                     xamlMember.Getter = get_43_BoolToObjectConverter_TrueValue;
@@ -1716,7 +1710,7 @@ namespace SettingsUI.SettingsUI_XamlTypeInfo
             
             case "SettingsUI.Controls.ShortcutDialogContentControl.Keys":
                 {
-                    _ = (global::SettingsUI.SettingsUI_XamlTypeInfo.XamlUserType)GetXamlTypeByName("SettingsUI.Controls.ShortcutDialogContentControl");
+                    GetXamlTypeByName("SettingsUI.Controls.ShortcutDialogContentControl");
                     xamlMember = new global::SettingsUI.SettingsUI_XamlTypeInfo.XamlMember(this, "Keys", "System.Collections.Generic.List`1<Object>");
                     xamlMember.SetIsDependencyProperty();
                     xamlMember.Getter = get_44_ShortcutDialogContentControl_Keys;
@@ -1726,7 +1720,7 @@ namespace SettingsUI.SettingsUI_XamlTypeInfo
             
             case "SettingsUI.Controls.ShortcutDialogContentControl.IsError":
                 {
-                    _ = (global::SettingsUI.SettingsUI_XamlTypeInfo.XamlUserType)GetXamlTypeByName("SettingsUI.Controls.ShortcutDialogContentControl");
+                    GetXamlTypeByName("SettingsUI.Controls.ShortcutDialogContentControl");
                     xamlMember = new global::SettingsUI.SettingsUI_XamlTypeInfo.XamlMember(this, "IsError", "Boolean");
                     xamlMember.SetIsDependencyProperty();
                     xamlMember.Getter = get_45_ShortcutDialogContentControl_IsError;
@@ -1736,7 +1730,7 @@ namespace SettingsUI.SettingsUI_XamlTypeInfo
             
             case "SettingsUI.Controls.ShortcutWithTextLabelControl.Text":
                 {
-                    _ = (global::SettingsUI.SettingsUI_XamlTypeInfo.XamlUserType)GetXamlTypeByName("SettingsUI.Controls.ShortcutWithTextLabelControl");
+                    GetXamlTypeByName("SettingsUI.Controls.ShortcutWithTextLabelControl");
                     xamlMember = new global::SettingsUI.SettingsUI_XamlTypeInfo.XamlMember(this, "Text", "String");
                     xamlMember.SetIsDependencyProperty();
                     xamlMember.Getter = get_46_ShortcutWithTextLabelControl_Text;
@@ -1746,7 +1740,7 @@ namespace SettingsUI.SettingsUI_XamlTypeInfo
             
             case "SettingsUI.Controls.ShortcutWithTextLabelControl.Keys":
                 {
-                    _ = (global::SettingsUI.SettingsUI_XamlTypeInfo.XamlUserType)GetXamlTypeByName("SettingsUI.Controls.ShortcutWithTextLabelControl");
+                    GetXamlTypeByName("SettingsUI.Controls.ShortcutWithTextLabelControl");
                     xamlMember = new global::SettingsUI.SettingsUI_XamlTypeInfo.XamlMember(this, "Keys", "System.Collections.Generic.List`1<Object>");
                     xamlMember.SetIsDependencyProperty();
                     xamlMember.Getter = get_47_ShortcutWithTextLabelControl_Keys;
@@ -1756,7 +1750,7 @@ namespace SettingsUI.SettingsUI_XamlTypeInfo
             
             case "SettingsUI.Controls.CheckBoxWithDescriptionControl.Header":
                 {
-                    _ = (global::SettingsUI.SettingsUI_XamlTypeInfo.XamlUserType)GetXamlTypeByName("SettingsUI.Controls.CheckBoxWithDescriptionControl");
+                    GetXamlTypeByName("SettingsUI.Controls.CheckBoxWithDescriptionControl");
                     xamlMember = new global::SettingsUI.SettingsUI_XamlTypeInfo.XamlMember(this, "Header", "String");
                     xamlMember.SetIsDependencyProperty();
                     xamlMember.Getter = get_48_CheckBoxWithDescriptionControl_Header;
@@ -1766,7 +1760,7 @@ namespace SettingsUI.SettingsUI_XamlTypeInfo
             
             case "SettingsUI.Controls.CheckBoxWithDescriptionControl.Description":
                 {
-                    _ = (global::SettingsUI.SettingsUI_XamlTypeInfo.XamlUserType)GetXamlTypeByName("SettingsUI.Controls.CheckBoxWithDescriptionControl");
+                    GetXamlTypeByName("SettingsUI.Controls.CheckBoxWithDescriptionControl");
                     xamlMember = new global::SettingsUI.SettingsUI_XamlTypeInfo.XamlMember(this, "Description", "String");
                     xamlMember.SetIsDependencyProperty();
                     xamlMember.Getter = get_49_CheckBoxWithDescriptionControl_Description;
@@ -1776,7 +1770,7 @@ namespace SettingsUI.SettingsUI_XamlTypeInfo
             
             case "Windows.UI.Color.A":
                 {
-                    _ = (global::SettingsUI.SettingsUI_XamlTypeInfo.XamlUserType)GetXamlTypeByName("Windows.UI.Color");
+                    GetXamlTypeByName("Windows.UI.Color");
                     xamlMember = new global::SettingsUI.SettingsUI_XamlTypeInfo.XamlMember(this, "A", "Byte");
                     xamlMember.Getter = get_50_Color_A;
                     xamlMember.Setter = set_50_Color_A;
@@ -1785,7 +1779,7 @@ namespace SettingsUI.SettingsUI_XamlTypeInfo
             
             case "Windows.UI.Color.R":
                 {
-                    _ = (global::SettingsUI.SettingsUI_XamlTypeInfo.XamlUserType)GetXamlTypeByName("Windows.UI.Color");
+                    GetXamlTypeByName("Windows.UI.Color");
                     xamlMember = new global::SettingsUI.SettingsUI_XamlTypeInfo.XamlMember(this, "R", "Byte");
                     xamlMember.Getter = get_51_Color_R;
                     xamlMember.Setter = set_51_Color_R;
@@ -1794,7 +1788,7 @@ namespace SettingsUI.SettingsUI_XamlTypeInfo
             
             case "Windows.UI.Color.G":
                 {
-                    _ = (global::SettingsUI.SettingsUI_XamlTypeInfo.XamlUserType)GetXamlTypeByName("Windows.UI.Color");
+                    GetXamlTypeByName("Windows.UI.Color");
                     xamlMember = new global::SettingsUI.SettingsUI_XamlTypeInfo.XamlMember(this, "G", "Byte");
                     xamlMember.Getter = get_52_Color_G;
                     xamlMember.Setter = set_52_Color_G;
@@ -1803,7 +1797,7 @@ namespace SettingsUI.SettingsUI_XamlTypeInfo
             
             case "Windows.UI.Color.B":
                 {
-                    _ = (global::SettingsUI.SettingsUI_XamlTypeInfo.XamlUserType)GetXamlTypeByName("Windows.UI.Color");
+                    GetXamlTypeByName("Windows.UI.Color");
                     xamlMember = new global::SettingsUI.SettingsUI_XamlTypeInfo.XamlMember(this, "B", "Byte");
                     xamlMember.Getter = get_53_Color_B;
                     xamlMember.Setter = set_53_Color_B;
@@ -1812,7 +1806,7 @@ namespace SettingsUI.SettingsUI_XamlTypeInfo
             
             case "Microsoft.UI.Xaml.Controls.Expander.ExpandDirection":
                 {
-                    _ = (global::SettingsUI.SettingsUI_XamlTypeInfo.XamlUserType)GetXamlTypeByName("Microsoft.UI.Xaml.Controls.Expander");
+                    GetXamlTypeByName("Microsoft.UI.Xaml.Controls.Expander");
                     xamlMember = new global::SettingsUI.SettingsUI_XamlTypeInfo.XamlMember(this, "ExpandDirection", "Microsoft.UI.Xaml.Controls.ExpandDirection");
                     xamlMember.SetIsDependencyProperty();
                     xamlMember.Getter = get_54_Expander_ExpandDirection;
@@ -1822,7 +1816,7 @@ namespace SettingsUI.SettingsUI_XamlTypeInfo
             
             case "Microsoft.UI.Xaml.Controls.Expander.Header":
                 {
-                    _ = (global::SettingsUI.SettingsUI_XamlTypeInfo.XamlUserType)GetXamlTypeByName("Microsoft.UI.Xaml.Controls.Expander");
+                    GetXamlTypeByName("Microsoft.UI.Xaml.Controls.Expander");
                     xamlMember = new global::SettingsUI.SettingsUI_XamlTypeInfo.XamlMember(this, "Header", "Object");
                     xamlMember.SetIsDependencyProperty();
                     xamlMember.Getter = get_55_Expander_Header;
@@ -1832,7 +1826,7 @@ namespace SettingsUI.SettingsUI_XamlTypeInfo
             
             case "Microsoft.UI.Xaml.Controls.Expander.HeaderTemplate":
                 {
-                    _ = (global::SettingsUI.SettingsUI_XamlTypeInfo.XamlUserType)GetXamlTypeByName("Microsoft.UI.Xaml.Controls.Expander");
+                    GetXamlTypeByName("Microsoft.UI.Xaml.Controls.Expander");
                     xamlMember = new global::SettingsUI.SettingsUI_XamlTypeInfo.XamlMember(this, "HeaderTemplate", "Microsoft.UI.Xaml.DataTemplate");
                     xamlMember.SetIsDependencyProperty();
                     xamlMember.Getter = get_56_Expander_HeaderTemplate;
@@ -1842,7 +1836,7 @@ namespace SettingsUI.SettingsUI_XamlTypeInfo
             
             case "Microsoft.UI.Xaml.Controls.Expander.HeaderTemplateSelector":
                 {
-                    _ = (global::SettingsUI.SettingsUI_XamlTypeInfo.XamlUserType)GetXamlTypeByName("Microsoft.UI.Xaml.Controls.Expander");
+                    GetXamlTypeByName("Microsoft.UI.Xaml.Controls.Expander");
                     xamlMember = new global::SettingsUI.SettingsUI_XamlTypeInfo.XamlMember(this, "HeaderTemplateSelector", "Microsoft.UI.Xaml.Controls.DataTemplateSelector");
                     xamlMember.SetIsDependencyProperty();
                     xamlMember.Getter = get_57_Expander_HeaderTemplateSelector;
@@ -1852,7 +1846,7 @@ namespace SettingsUI.SettingsUI_XamlTypeInfo
             
             case "Microsoft.UI.Xaml.Controls.Expander.IsExpanded":
                 {
-                    _ = (global::SettingsUI.SettingsUI_XamlTypeInfo.XamlUserType)GetXamlTypeByName("Microsoft.UI.Xaml.Controls.Expander");
+                    GetXamlTypeByName("Microsoft.UI.Xaml.Controls.Expander");
                     xamlMember = new global::SettingsUI.SettingsUI_XamlTypeInfo.XamlMember(this, "IsExpanded", "Boolean");
                     xamlMember.SetIsDependencyProperty();
                     xamlMember.Getter = get_58_Expander_IsExpanded;
@@ -1862,7 +1856,7 @@ namespace SettingsUI.SettingsUI_XamlTypeInfo
             
             case "Microsoft.UI.Xaml.Controls.Expander.TemplateSettings":
                 {
-                    _ = (global::SettingsUI.SettingsUI_XamlTypeInfo.XamlUserType)GetXamlTypeByName("Microsoft.UI.Xaml.Controls.Expander");
+                    GetXamlTypeByName("Microsoft.UI.Xaml.Controls.Expander");
                     xamlMember = new global::SettingsUI.SettingsUI_XamlTypeInfo.XamlMember(this, "TemplateSettings", "Microsoft.UI.Xaml.Controls.ExpanderTemplateSettings");
                     xamlMember.Getter = get_59_Expander_TemplateSettings;
                     xamlMember.SetIsReadOnly();
